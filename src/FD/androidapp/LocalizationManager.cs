@@ -1,0 +1,30 @@
+using com.siemens.hearing.arc.core;
+
+using Android.Content;
+using Android.Content.Res;
+using Android.Text;
+using Java.Util;
+
+namespace com.siemens.hearing.fd.androidapp
+{
+    /// <summary>
+    /// Applies the stored language to the application resources.
+    /// </summary>
+    public static class LocalizationManager
+    {
+        public static void UpdateLanguage()
+        {
+            Configuration config = new Configuration();
+
+            // Nothing happens when no language is stored; otherwise the language is set to "en"
+            // before it is applied and tracked.
+            if (!TextUtils.IsEmpty(ConfigurationManager.Instance.Language))
+            {
+                ConfigurationManager.Instance.Language = "en";
+                config.Locale = new Locale(ConfigurationManager.Instance.Language);
+                FDApp.AppInstance.ApplicationContext.Resources.UpdateConfiguration(config, null);
+                TrackingHelper.TrackLanguageChange(ConfigurationManager.Instance.Language);
+            }
+        }
+    }
+}
