@@ -10,9 +10,6 @@ using Android.Graphics;
 using Android.Runtime;
 using Android.Graphics.Drawables;
 using Android.Media;
-using com.siemens.hearing.fd.businesslayer.service.interfaces;
-using com.siemens.hearing.fd.dataobjects.basedataobjects.interfaces;
-using com.siemens.hearing.fd.businesslayer;
 using Android.Support.V7.App;
 
 namespace com.siemens.hearing.fd.androidapp
@@ -56,7 +53,7 @@ namespace com.siemens.hearing.fd.androidapp
             NeedsToShowDialog = false;
         }
 
-        public void InitializeActionBar(int titleResId, bool isHomeAsUpEnabled)
+        public void InitializeActionBar(int titleResId, bool isHomeAsUpEnabled = true)
         {
             int ACTIONBAR_HOMEASUP_SPACE = (int)(this.Resources.GetDimension(Resource.Dimension.activity_actionbar_homeasup_space));
             int ACTIONBAR_TITLE_SPACE = (int)(this.Resources.GetDimension(Resource.Dimension.activity_actionbar_title_space));
@@ -327,7 +324,7 @@ namespace com.siemens.hearing.fd.androidapp
         /// Tell if Audio is available for play audio sample.
         /// </summary>
         /// <returns>Always true.</returns>
-        public bool IsAudioAvailable(bool WillBeDialogShown)
+        public bool IsAudioAvailable(bool WillBeDialogShown = true)
         {
             return true;
         }		

@@ -5,12 +5,10 @@ using Android.Views;
 using Android.Widget;
 using Android.Content;
 using Android.Util;
-using com.siemens.hearing.icebu.main;
 using Android.Text;
 using Android.Text.Style;
 using Android.Content.PM;
 using com.siemens.hearing.arc.core;
-using com.siemens.hearing.fd.androidapp.Resources.Layout;
 
 namespace com.siemens.hearing.fd.androidapp 
 {

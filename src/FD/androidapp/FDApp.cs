@@ -2,7 +2,6 @@ using System;
 using Android.App;
 using Android.Content;
 using System.Timers;
-using Java.Interop;
 
 namespace com.siemens.hearing.fd.androidapp
 {

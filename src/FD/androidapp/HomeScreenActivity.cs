@@ -13,8 +13,6 @@ using Android.Support.V4.View;
 using Java.Lang;
 using Android.Text;
 using com.siemens.hearing.fd.androidapp;
-using com.siemens.hearing.icebu.main;
-using com.siemens.hearing.fd.androidapp.Resources.Layout;
 
 namespace com.siemens.hearing.fd.androidapp
 {

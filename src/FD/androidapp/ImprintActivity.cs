@@ -9,7 +9,6 @@ using Android.Webkit;
 using Android.Widget;
 using Android.Views;
 using System.Text;
-using Android.Support.V7.Widget;
 
 namespace com.siemens.hearing.fd.androidapp
 {

@@ -8,7 +8,6 @@ using Android.Widget;
 using ZXing.Mobile;
 using Android.Graphics;
 using Android.Content.PM;
-using Java.Interop;
 using Android.Runtime;
 
 namespace com.siemens.hearing.fd.androidapp

@@ -485,6 +485,21 @@ namespace com.siemens.hearing.fd.androidapp
 			// aapt resource value: 0x7f070003
 			public const int color_white = 2131165187;
 			
+			// aapt resource value: 0x7f07000f
+			public const int actionbar_off = 2131165199;
+			
+			// aapt resource value: 0x7f070010
+			public const int fd_cobalt_blue = 2131165200;
+			
+			// aapt resource value: 0x7f070011
+			public const int fd_gray = 2131165201;
+			
+			// aapt resource value: 0x7f070012
+			public const int fd_lightgray = 2131165202;
+			
+			// aapt resource value: 0x7f070013
+			public const int primaryColor = 2131165203;
+			
 			static Color()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -623,6 +638,12 @@ namespace com.siemens.hearing.fd.androidapp
 			
 			// aapt resource value: 0x7f080018
 			public const int spaceBetweenUpAndTitle = 2131230744;
+			
+			// aapt resource value: 0x7f08002a
+			public const int activity_actionbar_homeasup_space = 2131230762;
+			
+			// aapt resource value: 0x7f08002b
+			public const int activity_actionbar_title_space = 2131230763;
 			
 			static Dimension()
 			{
@@ -1140,6 +1161,147 @@ namespace com.siemens.hearing.fd.androidapp
 			
 			// aapt resource value: 0x7f0200a7
 			public const int Splashscreen = 2130837671;
+			
+			// aapt resource value: 0x7f0200a8
+			public const int eq2_studio_off = 2130837672;
+			
+			// aapt resource value: 0x7f0200a9
+			public const int eq_studio_on = 2130837673;
+			
+			// aapt resource value: 0x7f0200aa
+			public const int ic_help = 2130837674;
+			
+			// aapt resource value: 0x7f0200ab
+			public const int ic_info_white = 2130837675;
+			
+			// aapt resource value: 0x7f0200ac
+			public const int ic_settings_a_clicked = 2130837676;
+			
+			// aapt resource value: 0x7f0200ad
+			public const int icon = 2130837677;
+			
+			// aapt resource value: 0x7f0200ae
+			public const int icon_ambiguous = 2130837678;
+			
+			// aapt resource value: 0x7f0200af
+			public const int icon_back = 2130837679;
+			
+			// aapt resource value: 0x7f0200b0
+			public const int icon_car = 2130837680;
+			
+			// aapt resource value: 0x7f0200b1
+			public const int icon_noisy = 2130837681;
+			
+			// aapt resource value: 0x7f0200b2
+			public const int icon_outdoor_situation = 2130837682;
+			
+			// aapt resource value: 0x7f0200b3
+			public const int kar10_ass = 2130837683;
+			
+			// aapt resource value: 0x7f0200b4
+			public const int kar10_studio = 2130837684;
+			
+			// aapt resource value: 0x7f0200b5
+			public const int kar11_ass = 2130837685;
+			
+			// aapt resource value: 0x7f0200b6
+			public const int kar11_studio = 2130837686;
+			
+			// aapt resource value: 0x7f0200b7
+			public const int kar1_ass = 2130837687;
+			
+			// aapt resource value: 0x7f0200b8
+			public const int kar1_studio = 2130837688;
+			
+			// aapt resource value: 0x7f0200b9
+			public const int kar2_ass = 2130837689;
+			
+			// aapt resource value: 0x7f0200ba
+			public const int kar2_studio = 2130837690;
+			
+			// aapt resource value: 0x7f0200bb
+			public const int kar3_ass = 2130837691;
+			
+			// aapt resource value: 0x7f0200bc
+			public const int kar3_studio = 2130837692;
+			
+			// aapt resource value: 0x7f0200bd
+			public const int kar4_ass = 2130837693;
+			
+			// aapt resource value: 0x7f0200be
+			public const int kar4_studio = 2130837694;
+			
+			// aapt resource value: 0x7f0200bf
+			public const int kar5_ass = 2130837695;
+			
+			// aapt resource value: 0x7f0200c0
+			public const int kar5_studio = 2130837696;
+			
+			// aapt resource value: 0x7f0200c1
+			public const int kar6_ass = 2130837697;
+			
+			// aapt resource value: 0x7f0200c2
+			public const int kar6_studio = 2130837698;
+			
+			// aapt resource value: 0x7f0200c3
+			public const int kar7_ass = 2130837699;
+			
+			// aapt resource value: 0x7f0200c4
+			public const int kar7_studio = 2130837700;
+			
+			// aapt resource value: 0x7f0200c5
+			public const int kar8_ass = 2130837701;
+			
+			// aapt resource value: 0x7f0200c6
+			public const int kar8_studio = 2130837702;
+			
+			// aapt resource value: 0x7f0200c7
+			public const int kar9_ass = 2130837703;
+			
+			// aapt resource value: 0x7f0200c8
+			public const int kar9_studio = 2130837704;
+			
+			// aapt resource value: 0x7f0200c9
+			public const int ns_idl2_ass_off2 = 2130837705;
+			
+			// aapt resource value: 0x7f0200ca
+			public const int ns_idl2_ass_on2 = 2130837706;
+			
+			// aapt resource value: 0x7f0200cb
+			public const int ns_idl2_studio_off2 = 2130837707;
+			
+			// aapt resource value: 0x7f0200cc
+			public const int ns_idl2_studio_on2 = 2130837708;
+			
+			// aapt resource value: 0x7f0200cd
+			public const int sf_diffusing_plane = 2130837709;
+			
+			// aapt resource value: 0x7f0200ce
+			public const int sf_omni_studio_off = 2130837710;
+			
+			// aapt resource value: 0x7f0200cf
+			public const int sf_optimizing_plane = 2130837711;
+			
+			// aapt resource value: 0x7f0200d0
+			public const int sf_supporting_plane = 2130837712;
+			
+			// aapt resource value: 0x7f0200d1
+			public const int sp2_studio_off = 2130837713;
+			
+			// aapt resource value: 0x7f0200d2
+			public const int sp_diffusing_plane_ass = 2130837714;
+			
+			// aapt resource value: 0x7f0200d3
+			public const int sp_omni_ass_off = 2130837715;
+			
+			// aapt resource value: 0x7f0200d4
+			public const int sp_optimizing_plane_ass = 2130837716;
+			
+			// aapt resource value: 0x7f0200d5
+			public const int sp_studio_on = 2130837717;
+			
+			// aapt resource value: 0x7f0200d6
+			public const int sp_supporting_plane_ass = 2130837718;
 			
 			static Drawable()
 			{
@@ -1670,6 +1832,264 @@ namespace com.siemens.hearing.fd.androidapp
 			// aapt resource value: 0x7f05000c
 			public const int withText = 2131034124;
 			
+			// aapt resource value: 0x7f0500ac
+			public const int ImageView = 2131034284;
+			
+			// aapt resource value: 0x7f0500ad
+			public const int ImageViewHomeScreenMain = 2131034285;
+			
+			// aapt resource value: 0x7f0500ae
+			public const int ImageViewSelected = 2131034286;
+			
+			// aapt resource value: 0x7f0500af
+			public const int LanguageSelectChinese = 2131034287;
+			
+			// aapt resource value: 0x7f0500b0
+			public const int LanguageSelectCzech = 2131034288;
+			
+			// aapt resource value: 0x7f0500b1
+			public const int LanguageSelectDansk = 2131034289;
+			
+			// aapt resource value: 0x7f0500b2
+			public const int LanguageSelectDutch = 2131034290;
+			
+			// aapt resource value: 0x7f0500b3
+			public const int LanguageSelectEnglish = 2131034291;
+			
+			// aapt resource value: 0x7f0500b4
+			public const int LanguageSelectFrench = 2131034292;
+			
+			// aapt resource value: 0x7f0500b5
+			public const int LanguageSelectGerman = 2131034293;
+			
+			// aapt resource value: 0x7f0500b6
+			public const int LanguageSelectItalian = 2131034294;
+			
+			// aapt resource value: 0x7f0500b7
+			public const int LanguageSelectJapan = 2131034295;
+			
+			// aapt resource value: 0x7f0500b8
+			public const int LanguageSelectNorwegian = 2131034296;
+			
+			// aapt resource value: 0x7f0500b9
+			public const int LanguageSelectPolish = 2131034297;
+			
+			// aapt resource value: 0x7f0500ba
+			public const int LanguageSelectPortugal = 2131034298;
+			
+			// aapt resource value: 0x7f0500bb
+			public const int LanguageSelectSpanish = 2131034299;
+			
+			// aapt resource value: 0x7f0500bc
+			public const int LanguageSelectTurkish = 2131034300;
+			
+			// aapt resource value: 0x7f0500bd
+			public const int TextView = 2131034301;
+			
+			// aapt resource value: 0x7f0500be
+			public const int TextView1 = 2131034302;
+			
+			// aapt resource value: 0x7f0500bf
+			public const int TextView10 = 2131034303;
+			
+			// aapt resource value: 0x7f0500c0
+			public const int TextView11 = 2131034304;
+			
+			// aapt resource value: 0x7f0500c1
+			public const int TextView13 = 2131034305;
+			
+			// aapt resource value: 0x7f0500c2
+			public const int TextView15 = 2131034306;
+			
+			// aapt resource value: 0x7f0500c3
+			public const int TextView19 = 2131034307;
+			
+			// aapt resource value: 0x7f0500c4
+			public const int TextView2 = 2131034308;
+			
+			// aapt resource value: 0x7f0500c5
+			public const int TextView23 = 2131034309;
+			
+			// aapt resource value: 0x7f0500c6
+			public const int TextView27 = 2131034310;
+			
+			// aapt resource value: 0x7f0500c7
+			public const int TextView3 = 2131034311;
+			
+			// aapt resource value: 0x7f0500c8
+			public const int TextView4 = 2131034312;
+			
+			// aapt resource value: 0x7f0500c9
+			public const int TextView5 = 2131034313;
+			
+			// aapt resource value: 0x7f0500ca
+			public const int TextView6 = 2131034314;
+			
+			// aapt resource value: 0x7f0500cb
+			public const int TextView8 = 2131034315;
+			
+			// aapt resource value: 0x7f0500cc
+			public const int TextViewAmbig1 = 2131034316;
+			
+			// aapt resource value: 0x7f0500cd
+			public const int TextViewAmbig3 = 2131034317;
+			
+			// aapt resource value: 0x7f0500ce
+			public const int TextViewAmbig5 = 2131034318;
+			
+			// aapt resource value: 0x7f0500cf
+			public const int TextViewFeatureDescription = 2131034319;
+			
+			// aapt resource value: 0x7f0500d0
+			public const int TextViewHomeScreenMain = 2131034320;
+			
+			// aapt resource value: 0x7f0500d1
+			public const int TextViewHomeScreenSub = 2131034321;
+			
+			// aapt resource value: 0x7f0500d2
+			public const int TextViewOption = 2131034322;
+			
+			// aapt resource value: 0x7f0500d3
+			public const int TextViewOutdoor1 = 2131034323;
+			
+			// aapt resource value: 0x7f0500d4
+			public const int TextViewOutdoor2 = 2131034324;
+			
+			// aapt resource value: 0x7f0500d5
+			public const int TextViewOutdoor3 = 2131034325;
+			
+			// aapt resource value: 0x7f0500d6
+			public const int TextViewOutdoor4 = 2131034326;
+			
+			// aapt resource value: 0x7f0500d7
+			public const int TextViewSettings1 = 2131034327;
+			
+			// aapt resource value: 0x7f0500d8
+			public const int TextViewSettings2 = 2131034328;
+			
+			// aapt resource value: 0x7f0500d9
+			public const int TextViewSetupSettings1 = 2131034329;
+			
+			// aapt resource value: 0x7f0500da
+			public const int TextViewUS = 2131034330;
+			
+			// aapt resource value: 0x7f0500db
+			public const int TextViewVersion = 2131034331;
+			
+			// aapt resource value: 0x7f0500dc
+			public const int TextViewVersionNumber = 2131034332;
+			
+			// aapt resource value: 0x7f0500dd
+			public const int ToggleButton = 2131034333;
+			
+			// aapt resource value: 0x7f0500de
+			public const int activity_imprint_layout_legal = 2131034334;
+			
+			// aapt resource value: 0x7f0500df
+			public const int activity_imprint_layout_privacy = 2131034335;
+			
+			// aapt resource value: 0x7f0500e0
+			public const int activity_imprint_layout_terms = 2131034336;
+			
+			// aapt resource value: 0x7f0500e1
+			public const int activity_webview = 2131034337;
+			
+			// aapt resource value: 0x7f0500e2
+			public const int buttonNo = 2131034338;
+			
+			// aapt resource value: 0x7f0500e3
+			public const int buttonScanBarcode = 2131034339;
+			
+			// aapt resource value: 0x7f0500e4
+			public const int buttonYes = 2131034340;
+			
+			// aapt resource value: 0x7f0500e5
+			public const int eWindImageView = 2131034341;
+			
+			// aapt resource value: 0x7f0500e6
+			public const int eWindTextView = 2131034342;
+			
+			// aapt resource value: 0x7f0500e7
+			public const int field_real_life = 2131034343;
+			
+			// aapt resource value: 0x7f0500e8
+			public const int field_studio = 2131034344;
+			
+			// aapt resource value: 0x7f0500e9
+			public const int layoutConnectHearingInstruments = 2131034345;
+			
+			// aapt resource value: 0x7f0500ea
+			public const int layoutView_1 = 2131034346;
+			
+			// aapt resource value: 0x7f0500eb
+			public const int layoutView_2 = 2131034347;
+			
+			// aapt resource value: 0x7f0500ec
+			public const int layoutView_3 = 2131034348;
+			
+			// aapt resource value: 0x7f0500ed
+			public const int layoutView_4 = 2131034349;
+			
+			// aapt resource value: 0x7f0500ee
+			public const int layoutView_Button = 2131034350;
+			
+			// aapt resource value: 0x7f0500ef
+			public const int layoutView_Language = 2131034351;
+			
+			// aapt resource value: 0x7f0500f0
+			public const int layoutView_RealLife = 2131034352;
+			
+			// aapt resource value: 0x7f0500f1
+			public const int layoutView_Studio = 2131034353;
+			
+			// aapt resource value: 0x7f0500f2
+			public const int layoutView_SwitchStatistics = 2131034354;
+			
+			// aapt resource value: 0x7f0500f3
+			public const int list_header_active_textview = 2131034355;
+			
+			// aapt resource value: 0x7f0500f4
+			public const int narrowDirectionalityImageView = 2131034356;
+			
+			// aapt resource value: 0x7f0500f5
+			public const int narrowDirectionalityTextView = 2131034357;
+			
+			// aapt resource value: 0x7f0500f6
+			public const int seekBarKar = 2131034358;
+			
+			// aapt resource value: 0x7f0500f7
+			public const int sfBackButton = 2131034359;
+			
+			// aapt resource value: 0x7f0500f8
+			public const int sfLeftButton = 2131034360;
+			
+			// aapt resource value: 0x7f0500f9
+			public const int sfOffButton = 2131034361;
+			
+			// aapt resource value: 0x7f0500fa
+			public const int sfRightButton = 2131034362;
+			
+			// aapt resource value: 0x7f0500fb
+			public const int sfTextView = 2131034363;
+			
+			// aapt resource value: 0x7f0500fc
+			public const int textConnectHearingInstruments = 2131034364;
+			
+			// aapt resource value: 0x7f0500fd
+			public const int textKar = 2131034365;
+			
+			// aapt resource value: 0x7f0500fe
+			public const int textView = 2131034366;
+			
+			// aapt resource value: 0x7f0500ff
+			public const int textView4 = 2131034367;
+			
+			// aapt resource value: 0x7f050100
+			public const int toggleSwitchButton = 2131034368;
+			
+			// aapt resource value: 0x7f050101
+			public const int viewToggleSwitchLayout = 2131034369;
+			
 			static Id()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1857,6 +2277,66 @@ namespace com.siemens.hearing.fd.androidapp
 			
 			// aapt resource value: 0x7f030034
 			public const int zxingscannerfragmentlayout = 2130903092;
+			
+			// aapt resource value: 0x7f030035
+			public const int AC_PairingRequest = 2130903093;
+			
+			// aapt resource value: 0x7f030036
+			public const int AC_QRVerificationFailure = 2130903094;
+			
+			// aapt resource value: 0x7f030037
+			public const int AC_QRVerificationSuccess = 2130903095;
+			
+			// aapt resource value: 0x7f030038
+			public const int AC_Splash = 2130903096;
+			
+			// aapt resource value: 0x7f030039
+			public const int AC_TestEnvironment = 2130903097;
+			
+			// aapt resource value: 0x7f03003a
+			public const int AC_Welcome = 2130903098;
+			
+			// aapt resource value: 0x7f03003b
+			public const int EWindScreenActivity = 2130903099;
+			
+			// aapt resource value: 0x7f03003c
+			public const int IntelliZoomActivity = 2130903100;
+			
+			// aapt resource value: 0x7f03003d
+			public const int LanguageSelectLayout = 2130903101;
+			
+			// aapt resource value: 0x7f03003e
+			public const int NarrowDirectionalityActivity = 2130903102;
+			
+			// aapt resource value: 0x7f03003f
+			public const int SpeechFocusActivity = 2130903103;
+			
+			// aapt resource value: 0x7f030040
+			public const int activity_imprint = 2130903104;
+			
+			// aapt resource value: 0x7f030041
+			public const int activity_webview = 2130903105;
+			
+			// aapt resource value: 0x7f030042
+			public const int featureDescription = 2130903106;
+			
+			// aapt resource value: 0x7f030043
+			public const int home = 2130903107;
+			
+			// aapt resource value: 0x7f030044
+			public const int howToselector = 2130903108;
+			
+			// aapt resource value: 0x7f030045
+			public const int howToselectorsub = 2130903109;
+			
+			// aapt resource value: 0x7f030046
+			public const int howToselectorsub1 = 2130903110;
+			
+			// aapt resource value: 0x7f030047
+			public const int howToselectorsub2 = 2130903111;
+			
+			// aapt resource value: 0x7f030048
+			public const int settings = 2130903112;
 			
 			static Layout()
 			{
@@ -2290,6 +2770,324 @@ namespace com.siemens.hearing.fd.androidapp
 			
 			// aapt resource value: 0x7f0a000d
 			public const int yes = 2131361805;
+			
+			// aapt resource value: 0x7f0a008c
+			public const int AboutButtonText = 2131361932;
+			
+			// aapt resource value: 0x7f0a008d
+			public const int AboutButtonText2 = 2131361933;
+			
+			// aapt resource value: 0x7f0a008e
+			public const int AboutButtonText3 = 2131361934;
+			
+			// aapt resource value: 0x7f0a008f
+			public const int AboutButtonText4 = 2131361935;
+			
+			// aapt resource value: 0x7f0a0090
+			public const int AmbSituationSubTitle = 2131361936;
+			
+			// aapt resource value: 0x7f0a0091
+			public const int AmbigSituationAboutTitle = 2131361937;
+			
+			// aapt resource value: 0x7f0a0092
+			public const int AmbigSituationSubtitle = 2131361938;
+			
+			// aapt resource value: 0x7f0a0093
+			public const int AmbigSituationTitle = 2131361939;
+			
+			// aapt resource value: 0x7f0a0094
+			public const int AppSettings_DisconnectButton_PairedState = 2131361940;
+			
+			// aapt resource value: 0x7f0a0095
+			public const int AppVersionNumber = 2131361941;
+			
+			// aapt resource value: 0x7f0a0096
+			public const int DemoEnvironmentInStudio = 2131361942;
+			
+			// aapt resource value: 0x7f0a0097
+			public const int DemoEnvironmentRealLife = 2131361943;
+			
+			// aapt resource value: 0x7f0a0098
+			public const int HowToSubTitleAmbigRealLife = 2131361944;
+			
+			// aapt resource value: 0x7f0a0099
+			public const int HowToSubTitleAmbigRealLife2 = 2131361945;
+			
+			// aapt resource value: 0x7f0a009a
+			public const int HowToSubTitleAmbigRealLife3 = 2131361946;
+			
+			// aapt resource value: 0x7f0a009b
+			public const int HowToSubTitleAmbigRealLife4 = 2131361947;
+			
+			// aapt resource value: 0x7f0a009c
+			public const int HowToSubTitleAmbigRealLife5 = 2131361948;
+			
+			// aapt resource value: 0x7f0a009d
+			public const int HowToSubTitleAmbigRealLife6 = 2131361949;
+			
+			// aapt resource value: 0x7f0a009e
+			public const int HowToSubTitleAmbigStudio = 2131361950;
+			
+			// aapt resource value: 0x7f0a009f
+			public const int HowToSubTitleAmbigStudio2 = 2131361951;
+			
+			// aapt resource value: 0x7f0a00a0
+			public const int HowToSubTitleAmbigStudio3 = 2131361952;
+			
+			// aapt resource value: 0x7f0a00a1
+			public const int HowToSubTitleAmbigStudio4 = 2131361953;
+			
+			// aapt resource value: 0x7f0a00a2
+			public const int HowToSubTitleAmbigStudio5 = 2131361954;
+			
+			// aapt resource value: 0x7f0a00a3
+			public const int HowToSubTitleAmbigStudio6 = 2131361955;
+			
+			// aapt resource value: 0x7f0a00a4
+			public const int HowToSubTitleInCarRealLife = 2131361956;
+			
+			// aapt resource value: 0x7f0a00a5
+			public const int HowToSubTitleInCarRealLife2 = 2131361957;
+			
+			// aapt resource value: 0x7f0a00a6
+			public const int HowToSubTitleInCarRealLife3 = 2131361958;
+			
+			// aapt resource value: 0x7f0a00a7
+			public const int HowToSubTitleInCarRealLife4 = 2131361959;
+			
+			// aapt resource value: 0x7f0a00a8
+			public const int HowToSubTitleInCarStudio = 2131361960;
+			
+			// aapt resource value: 0x7f0a00a9
+			public const int HowToSubTitleInCarStudio2 = 2131361961;
+			
+			// aapt resource value: 0x7f0a00aa
+			public const int HowToSubTitleInCarStudio3 = 2131361962;
+			
+			// aapt resource value: 0x7f0a00ab
+			public const int HowToSubTitleInCarStudio4 = 2131361963;
+			
+			// aapt resource value: 0x7f0a00ac
+			public const int HowToSubTitleInCarStudio5 = 2131361964;
+			
+			// aapt resource value: 0x7f0a00ad
+			public const int HowToSubTitleNoisyRealLife = 2131361965;
+			
+			// aapt resource value: 0x7f0a00ae
+			public const int HowToSubTitleNoisyRealLife2 = 2131361966;
+			
+			// aapt resource value: 0x7f0a00af
+			public const int HowToSubTitleNoisyRealLife3 = 2131361967;
+			
+			// aapt resource value: 0x7f0a00b0
+			public const int HowToSubTitleNoisyStudio = 2131361968;
+			
+			// aapt resource value: 0x7f0a00b1
+			public const int HowToSubTitleNoisyStudio2 = 2131361969;
+			
+			// aapt resource value: 0x7f0a00b2
+			public const int HowToSubTitleNoisyStudio3 = 2131361970;
+			
+			// aapt resource value: 0x7f0a00b3
+			public const int HowToSubTitleNoisyStudio4 = 2131361971;
+			
+			// aapt resource value: 0x7f0a00b4
+			public const int HowToSubTitleOutdoorRealLife = 2131361972;
+			
+			// aapt resource value: 0x7f0a00b5
+			public const int HowToSubTitleOutdoorRealLife2 = 2131361973;
+			
+			// aapt resource value: 0x7f0a00b6
+			public const int HowToSubTitleOutdoorRealLife3 = 2131361974;
+			
+			// aapt resource value: 0x7f0a00b7
+			public const int HowToSubTitleOutdoorRealLife4 = 2131361975;
+			
+			// aapt resource value: 0x7f0a00b8
+			public const int HowToSubTitleOutdoorStudio = 2131361976;
+			
+			// aapt resource value: 0x7f0a00b9
+			public const int HowToSubTitleOutdoorStudio2 = 2131361977;
+			
+			// aapt resource value: 0x7f0a00ba
+			public const int HowToSubTitleOutdoorStudio3 = 2131361978;
+			
+			// aapt resource value: 0x7f0a00bb
+			public const int HowToSubTitleOutdoorStudio4 = 2131361979;
+			
+			// aapt resource value: 0x7f0a00bc
+			public const int HowToTitleRealLife = 2131361980;
+			
+			// aapt resource value: 0x7f0a00bd
+			public const int HowToTitleStudio = 2131361981;
+			
+			// aapt resource value: 0x7f0a00be
+			public const int InCarSituationAboutTitle = 2131361982;
+			
+			// aapt resource value: 0x7f0a00bf
+			public const int InCarSituationSubTitle = 2131361983;
+			
+			// aapt resource value: 0x7f0a00c0
+			public const int InCarSituationSubtitle = 2131361984;
+			
+			// aapt resource value: 0x7f0a00c1
+			public const int InCarSituationTitle = 2131361985;
+			
+			// aapt resource value: 0x7f0a00c2
+			public const int LanguageSelect_Chinese = 2131361986;
+			
+			// aapt resource value: 0x7f0a00c3
+			public const int LanguageSelect_Czech = 2131361987;
+			
+			// aapt resource value: 0x7f0a00c4
+			public const int LanguageSelect_Danish = 2131361988;
+			
+			// aapt resource value: 0x7f0a00c5
+			public const int LanguageSelect_Dutch = 2131361989;
+			
+			// aapt resource value: 0x7f0a00c6
+			public const int LanguageSelect_English = 2131361990;
+			
+			// aapt resource value: 0x7f0a00c7
+			public const int LanguageSelect_French = 2131361991;
+			
+			// aapt resource value: 0x7f0a00c8
+			public const int LanguageSelect_German = 2131361992;
+			
+			// aapt resource value: 0x7f0a00c9
+			public const int LanguageSelect_Italian = 2131361993;
+			
+			// aapt resource value: 0x7f0a00ca
+			public const int LanguageSelect_Japan = 2131361994;
+			
+			// aapt resource value: 0x7f0a00cb
+			public const int LanguageSelect_Norwegian = 2131361995;
+			
+			// aapt resource value: 0x7f0a00cc
+			public const int LanguageSelect_Polish = 2131361996;
+			
+			// aapt resource value: 0x7f0a00cd
+			public const int LanguageSelect_Portugal = 2131361997;
+			
+			// aapt resource value: 0x7f0a00ce
+			public const int LanguageSelect_Spanish = 2131361998;
+			
+			// aapt resource value: 0x7f0a00cf
+			public const int LanguageSelect_Title = 2131361999;
+			
+			// aapt resource value: 0x7f0a00d0
+			public const int LanguageSelect_Turkish = 2131362000;
+			
+			// aapt resource value: 0x7f0a00d1
+			public const int NoisySituationAboutTitle = 2131362001;
+			
+			// aapt resource value: 0x7f0a00d2
+			public const int NoisySituationSubTitle = 2131362002;
+			
+			// aapt resource value: 0x7f0a00d3
+			public const int NoisySituationSubtitle = 2131362003;
+			
+			// aapt resource value: 0x7f0a00d4
+			public const int NoisySituationTitle = 2131362004;
+			
+			// aapt resource value: 0x7f0a00d5
+			public const int OutDoorsSituationSubTitle = 2131362005;
+			
+			// aapt resource value: 0x7f0a00d6
+			public const int OutDoorsSituationTitle = 2131362006;
+			
+			// aapt resource value: 0x7f0a00d7
+			public const int OutdoorSituationSubtitle = 2131362007;
+			
+			// aapt resource value: 0x7f0a00d8
+			public const int OutdoorSituationTitle = 2131362008;
+			
+			// aapt resource value: 0x7f0a00d9
+			public const int TextViewSettings1 = 2131362009;
+			
+			// aapt resource value: 0x7f0a00da
+			public const int TextViewSettings2 = 2131362010;
+			
+			// aapt resource value: 0x7f0a00db
+			public const int TextViewSetupSettings1 = 2131362011;
+			
+			// aapt resource value: 0x7f0a00dc
+			public const int TextViewUsageStatistics = 2131362012;
+			
+			// aapt resource value: 0x7f0a00dd
+			public const int app_name_ambiguous_situation = 2131362013;
+			
+			// aapt resource value: 0x7f0a00de
+			public const int app_name_enhanced_wind_screen = 2131362014;
+			
+			// aapt resource value: 0x7f0a00df
+			public const int app_name_narrow_directionality = 2131362015;
+			
+			// aapt resource value: 0x7f0a00e0
+			public const int app_name_speech_focus = 2131362016;
+			
+			// aapt resource value: 0x7f0a00e1
+			public const int howToSelectorScreen_title = 2131362017;
+			
+			// aapt resource value: 0x7f0a00e2
+			public const int main_title = 2131362018;
+			
+			// aapt resource value: 0x7f0a00e3
+			public const int qrcode_failure_titlebar = 2131362019;
+			
+			// aapt resource value: 0x7f0a00e4
+			public const int qrcode_success_description_1 = 2131362020;
+			
+			// aapt resource value: 0x7f0a00e5
+			public const int qrcode_success_description_2 = 2131362021;
+			
+			// aapt resource value: 0x7f0a00e6
+			public const int qrcode_success_description_3 = 2131362022;
+			
+			// aapt resource value: 0x7f0a00e7
+			public const int qrcode_success_description_4 = 2131362023;
+			
+			// aapt resource value: 0x7f0a00e8
+			public const int settings_general_language = 2131362024;
+			
+			// aapt resource value: 0x7f0a00e9
+			public const int settings_title = 2131362025;
+			
+			// aapt resource value: 0x7f0a00ea
+			public const int setup_titlebar = 2131362026;
+			
+			// aapt resource value: 0x7f0a00eb
+			public const int str_demand_paring_timeout_extend_message = 2131362027;
+			
+			// aapt resource value: 0x7f0a00ec
+			public const int str_demand_paring_timeout_extend_title = 2131362028;
+			
+			// aapt resource value: 0x7f0a00ed
+			public const int str_dialog_no = 2131362029;
+			
+			// aapt resource value: 0x7f0a00ee
+			public const int str_dialog_yes = 2131362030;
+			
+			// aapt resource value: 0x7f0a00ef
+			public const int str_dropmenu_settings_imprint = 2131362031;
+			
+			// aapt resource value: 0x7f0a00f0
+			public const int str_imprint_legal = 2131362032;
+			
+			// aapt resource value: 0x7f0a00f1
+			public const int str_imprint_privacy = 2131362033;
+			
+			// aapt resource value: 0x7f0a00f2
+			public const int str_imprint_terms = 2131362034;
+			
+			// aapt resource value: 0x7f0a00f3
+			public const int test_environment_real_life = 2131362035;
+			
+			// aapt resource value: 0x7f0a00f4
+			public const int test_environment_studio = 2131362036;
+			
+			// aapt resource value: 0x7f0a00f5
+			public const int title_activity_what_Is = 2131362037;
 			
 			static String()
 			{

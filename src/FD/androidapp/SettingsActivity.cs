@@ -9,14 +9,11 @@ using Android.Text;
 using Android.Views;
 using Android.Widget;
 using Java.Lang;
-using Java.Interop;
 
 using Android.Content.PM;
 
 using com.siemens.hearing.fd.androidapp;
 using com.siemens.hearing.arc.core;
-using com.siemens.hearing.icebu.main;
-using com.siemens.hearing.fd.androidapp.Resources.Layout;
 
 namespace com.siemens.hearing.fd.androidapp
 {

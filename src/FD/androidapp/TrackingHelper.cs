@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Java.Lang;
 using com.siemens.hearing.fd.androidapp;
 using com.siemens.hearing.arc.core;
-using Android.Net;
 
 namespace com.siemens.hearing.fd.androidapp
 {

@@ -3,13 +3,11 @@ using Android.App;
 using Android.OS;
 using Android.Util;
 using Android.Webkit;
-using com.siemens.hearing.fd.businesslayer;
 using com.siemens.hearing.arc.core;
 using Android.Content.PM;
 using Java.Util;
 using Android.Widget;
 using Android.Views;
-using Android.Views.InputMethods;
 using Android.Graphics;
 
 namespace com.siemens.hearing.fd.androidapp

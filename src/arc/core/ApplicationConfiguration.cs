@@ -1,5 +1,5 @@
 using System;
-using com.siemens.hearing.arc.core.SQLite;
+using SQLite;
 
 namespace com.siemens.hearing.arc.core
 {

@@ -109,6 +109,7 @@ namespace com.siemens.hearing.arc.core
 	    CFG_ARC_PAIR_EN,
 	    WNC_ON,
 	    WNC_OFF,
+	    UCT_PAIRING_REQ,
 	    /// <summary>
 	    /// The absolute zoom steps 00 to 15 occupy 112 to 127, so UCT_IZOOM_1D_ABS_15 is 127.
 	    /// </summary>

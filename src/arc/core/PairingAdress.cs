@@ -1,4 +1,4 @@
-using com.siemens.hearing.arc.core.SQLite;
+using SQLite;
 
 namespace com.siemens.hearing.arc.core
 {

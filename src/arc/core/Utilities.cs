@@ -22,9 +22,9 @@ namespace com.siemens.hearing.arc.core
 
             for (int i = 0; i < sArray.Length; i++)
             {
-                // Reads big-endian pairs, the reverse of the little-endian order AcousticTone
-                // writes; an odd trailing byte is dropped.
-                sArray[i] = (short)((arrayBytes[j] << 8) | (arrayBytes[j + 1]));
+                // Reads little-endian pairs, the order AcousticTone writes; an odd trailing byte
+                // is dropped.
+                sArray[i] = (short)((arrayBytes[j + 1] << 8) | (arrayBytes[j]));
                 j += 2;
             }
             return sArray;

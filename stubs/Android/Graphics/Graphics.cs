@@ -1,0 +1,72 @@
+// Stand-in for Android's colours, typefaces and drawables (Android.Graphics), for running the app on .NET.
+// Nothing is drawn; fonts are opened, as Android opens them, so a missing font fails. See README.md.
+using System.Globalization;
+using Android.Content.Res;
+
+namespace Android.Graphics
+{
+	public struct Color
+	{
+		public Color(byte a, byte r, byte g, byte b)
+		{
+			A = a;
+			R = r;
+			G = g;
+			B = b;
+		}
+
+		public byte A { get; private set; }
+		public byte R { get; private set; }
+		public byte G { get; private set; }
+		public byte B { get; private set; }
+
+		/// <summary>
+		/// Reads #RRGGBB or #AARRGGBB.
+		/// </summary>
+		public static Color ParseColor(string colorString)
+		{
+			uint argb = uint.Parse(colorString.TrimStart('#'), NumberStyles.HexNumber);
+			if (colorString.Length == 7)
+				argb |= 0xff000000;
+			return new Color((byte)(argb >> 24), (byte)(argb >> 16), (byte)(argb >> 8), (byte)argb);
+		}
+
+		public override string ToString()
+		{
+			return string.Format("#{0:x2}{1:x2}{2:x2}{3:x2}", A, R, G, B);
+		}
+	}
+
+	public class Typeface
+	{
+		private Typeface(string path)
+		{
+			Path = path;
+		}
+
+		internal string Path { get; private set; }
+
+		public static Typeface CreateFromAsset(AssetManager mgr, string path)
+		{
+			mgr.Open(path).Dispose();
+			return new Typeface(path);
+		}
+	}
+}
+
+namespace Android.Graphics.Drawables
+{
+	public abstract class Drawable
+	{
+	}
+
+	public class ColorDrawable : Drawable
+	{
+		public ColorDrawable(Color color)
+		{
+			Color = color;
+		}
+
+		public Color Color { get; private set; }
+	}
+}
