@@ -16,11 +16,10 @@ namespace com.siemens.hearing.fd.androidapp
         {
             Configuration config = new Configuration();
 
-            // Nothing happens when no language is stored; otherwise the language is set to "en"
-            // before it is applied and tracked.
+            // Nothing happens when no language is stored; otherwise the stored language is applied
+            // and tracked.
             if (!TextUtils.IsEmpty(ConfigurationManager.Instance.Language))
             {
-                ConfigurationManager.Instance.Language = "en";
                 config.Locale = new Locale(ConfigurationManager.Instance.Language);
                 FDApp.AppInstance.ApplicationContext.Resources.UpdateConfiguration(config, null);
                 TrackingHelper.TrackLanguageChange(ConfigurationManager.Instance.Language);

@@ -74,9 +74,9 @@ namespace com.siemens.hearing.fd.androidapp
         private void SendPairingRequest()
         {
             Random rnd = new Random();
-            // Next has an exclusive upper bound, so the index is 0 to 14 and only the first 15
-            // list entries are ever used.
-            int randomIndex = rnd.Next(0, 15);
+            // Next has an exclusive upper bound, so the index is 0 to 15: any of the 16 pairing
+            // addresses.
+            int randomIndex = rnd.Next(0, 16);
             byte pairingAdress = PairingManager.PairingAdressList[randomIndex].SyleVoPairingAdress;
 
             CommandSender.SendPairingRequest(pairingAdress ,Player.Instance);

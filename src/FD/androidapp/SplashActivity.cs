@@ -79,6 +79,7 @@ namespace com.siemens.hearing.fd.androidapp
             ToneGenerationParameters.Instance.BaseFrequency = ConfigurationManager.Instance.BaseFrequency;
             ToneGenerationParameters.Instance.BitLength = ConfigurationManager.Instance.BitLength;
             ToneGenerationParameters.Instance.FrequencyBandSpace = ConfigurationManager.Instance.FrequencyBandSpace;
+            ToneGenerationParameters.Instance.Recalculate();
             ToneGenerationParameters.Instance.IsXORIngCRCEnabled = ConfigurationManager.Instance.IsXORIngCRCEnabled;
         }
 

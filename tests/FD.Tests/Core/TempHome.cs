@@ -16,7 +16,7 @@ namespace FD.Tests.Core
             Environment.SetEnvironmentVariable("HOME", Home);
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             Environment.SetEnvironmentVariable("HOME", oldHome);
             Directory.Delete(Home, true);
