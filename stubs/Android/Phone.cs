@@ -28,7 +28,13 @@ namespace Android
 		/// </summary>
 		public static Activity Top
 		{
-			get { return AppProcess.Top; }
+			get
+			{
+				Activity top = null;
+				if (AppProcess.MainThread != null)
+					Run(() => top = AppProcess.Top);
+				return top;
+			}
 		}
 
 		/// <summary>
@@ -70,7 +76,8 @@ namespace Android
 		public static void Menu(string title)
 		{
 			Activity activity = Front();
-			MenuItem item = activity.Menu == null ? null : activity.Menu.Items.FirstOrDefault(i => i.TitleFormatted.ToString() == title);
+			MenuItem item = null;
+			Run(() => item = activity.Menu == null ? null : activity.Menu.Items.FirstOrDefault(i => i.TitleFormatted.ToString() == title));
 			if (item == null)
 				throw new InvalidOperationException("no menu item " + title);
 			Run(() => activity.OnOptionsItemSelected(item));
@@ -90,11 +97,14 @@ namespace Android
 		public static void Back()
 		{
 			Activity activity = Front(true);
-			AlertDialog dialog = activity.Dialogs.LastOrDefault();
-			if (dialog == null)
-				Run(activity.OnBackPressed);
-			else if (dialog.Cancelable)
-				Run(dialog.Dismiss);
+			Run(() =>
+			{
+				AlertDialog dialog = activity.Dialogs.LastOrDefault();
+				if (dialog == null)
+					activity.OnBackPressed();
+				else if (dialog.Cancelable)
+					dialog.Dismiss();
+			});
 		}
 
 		public static void Home()
@@ -115,17 +125,18 @@ namespace Android
 			Run(() =>
 			{
 				AppProcess.Foreground = true;
-				if (Top != null && !Top.Resumed)
-					Top.PerformResume();
+				if (AppProcess.Top != null && !AppProcess.Top.Resumed)
+					AppProcess.Top.PerformResume();
 			});
 		}
 
 		public static void Dialog(string button)
 		{
-			AlertDialog dialog = Front(true).Dialogs.LastOrDefault();
-			if (dialog == null || !dialog.Buttons.Any(b => b.Item1 == button))
+			Activity activity = Front(true);
+			bool pressed = false;
+			Run(() => pressed = activity.Dialogs.Count > 0 && activity.Dialogs.Last().Press(button));
+			if (!pressed)
 				throw new InvalidOperationException("no dialog button " + button);
-			Run(() => dialog.Press(button));
 		}
 
 		/// <summary>
@@ -154,7 +165,8 @@ namespace Android
 		public static T Find<T>(string id) where T : View
 		{
 			Activity activity = Front();
-			View view = Visible(activity.Content).FirstOrDefault(v => v.IdName == id);
+			View view = null;
+			Run(() => view = Visible(activity.Content).FirstOrDefault(v => v.IdName == id));
 			if (view == null)
 				throw new InvalidOperationException(id + " is not on screen");
 			if (!(view is T))
@@ -175,7 +187,7 @@ namespace Android
 
 		private static string Describe()
 		{
-			Activity activity = Top;
+			Activity activity = AppProcess.Top;
 			if (activity == null)
 				return "(the app is closed)\n";
 			var text = new StringBuilder();
@@ -220,12 +232,17 @@ namespace Android
 		private static Activity Front(bool dialogAllowed = false)
 		{
 			Activity activity = null;
-			Run(() => activity = Top);
+			bool dialogOpen = false;
+			Run(() =>
+			{
+				activity = AppProcess.Top;
+				dialogOpen = activity != null && activity.Dialogs.Count > 0;
+			});
 			if (activity == null)
 				throw new InvalidOperationException("the app is closed");
 			if (!AppProcess.Foreground)
 				throw new InvalidOperationException("the app is in the background");
-			if (!dialogAllowed && activity.Dialogs.Count > 0)
+			if (!dialogAllowed && dialogOpen)
 				throw new InvalidOperationException("a dialog is open");
 			return activity;
 		}

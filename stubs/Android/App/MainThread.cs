@@ -60,10 +60,16 @@ namespace Android.App
 		}
 
 		/// <summary>
-		/// Runs the work on the main thread and waits until nothing is left to do there.
+		/// Runs the work on the main thread and waits until nothing is left to do there; on the
+		/// main thread itself the work runs at once.
 		/// </summary>
 		public void Run(Action work)
 		{
+			if (IsCurrent)
+			{
+				work();
+				return;
+			}
 			Enqueue(work);
 			WaitIdle();
 		}
