@@ -65,7 +65,7 @@ namespace Android.App
 
 		public Intent Intent { get; set; }
 
-		public bool IsFinishing { get; private set; }
+		internal bool IsFinishing { get; private set; }
 
 		protected virtual void OnCreate(Bundle savedInstanceState)
 		{

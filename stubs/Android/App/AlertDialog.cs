@@ -27,7 +27,7 @@ namespace Android.App
 		internal string Title { get; private set; }
 		internal string Message { get; private set; }
 		internal bool Cancelable { get; private set; }
-		internal List<Tuple<string, int, EventHandler<DialogClickEventArgs>>> Buttons { get; private set; }
+		internal List<Tuple<string, EventHandler<DialogClickEventArgs>>> Buttons { get; private set; }
 
 		public void Show()
 		{
@@ -41,18 +41,18 @@ namespace Android.App
 
 		internal bool Press(string text)
 		{
-			Tuple<string, int, EventHandler<DialogClickEventArgs>> button = Buttons.Find(b => b.Item1 == text);
+			Tuple<string, EventHandler<DialogClickEventArgs>> button = Buttons.Find(b => b.Item1 == text);
 			if (button == null)
 				return false;
-			if (button.Item3 != null)
-				button.Item3(this, new DialogClickEventArgs(button.Item2));
+			if (button.Item2 != null)
+				button.Item2(this, new DialogClickEventArgs());
 			Dismiss();
 			return true;
 		}
 
 		public class Builder
 		{
-			internal readonly List<Tuple<string, int, EventHandler<DialogClickEventArgs>>> Buttons = new List<Tuple<string, int, EventHandler<DialogClickEventArgs>>>();
+			internal readonly List<Tuple<string, EventHandler<DialogClickEventArgs>>> Buttons = new List<Tuple<string, EventHandler<DialogClickEventArgs>>>();
 
 			public Builder(Context context)
 			{
@@ -85,13 +85,13 @@ namespace Android.App
 
 			public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler)
 			{
-				Buttons.Add(Tuple.Create(text, -1, handler));
+				Buttons.Add(Tuple.Create(text, handler));
 				return this;
 			}
 
 			public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler)
 			{
-				Buttons.Add(Tuple.Create(text, -2, handler));
+				Buttons.Add(Tuple.Create(text, handler));
 				return this;
 			}
 

@@ -74,7 +74,7 @@ namespace Android.Content
 
 		internal Type Component { get; private set; }
 
-		public ActivityFlags Flags { get; private set; }
+		internal ActivityFlags Flags { get; private set; }
 
 		public Intent SetFlags(ActivityFlags flags)
 		{
@@ -115,12 +115,6 @@ namespace Android.Content
 
 	public class DialogClickEventArgs : EventArgs
 	{
-		public DialogClickEventArgs(int which)
-		{
-			Which = which;
-		}
-
-		public int Which { get; private set; }
 	}
 }
 
@@ -159,16 +153,7 @@ namespace Android.Content.PM
 
 		public PackageInfo GetPackageInfo(string packageName, PackageInfoFlags flags)
 		{
-			if (packageName != PackageName)
-				throw new NameNotFoundException(packageName);
 			return info;
-		}
-
-		public class NameNotFoundException : Exception
-		{
-			public NameNotFoundException(string name) : base(name)
-			{
-			}
 		}
 	}
 

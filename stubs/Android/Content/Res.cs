@@ -95,7 +95,7 @@ namespace Android.Content.Res
 			this.folder = folder;
 		}
 
-		public Stream Open(string fileName)
+		internal Stream Open(string fileName)
 		{
 			return File.OpenRead(System.IO.Path.Combine(folder, fileName));
 		}

@@ -15,10 +15,10 @@ namespace Android.Graphics
 			B = b;
 		}
 
-		public byte A { get; private set; }
-		public byte R { get; private set; }
-		public byte G { get; private set; }
-		public byte B { get; private set; }
+		internal byte A { get; private set; }
+		internal byte R { get; private set; }
+		internal byte G { get; private set; }
+		internal byte B { get; private set; }
 
 		/// <summary>
 		/// Reads #RRGGBB or #AARRGGBB.
@@ -67,6 +67,6 @@ namespace Android.Graphics.Drawables
 			Color = color;
 		}
 
-		public Color Color { get; private set; }
+		internal Color Color { get; private set; }
 	}
 }

@@ -106,17 +106,11 @@ namespace Android.Media
 		{
 			markerTimer.Dispose();
 			if (State != AudioTrackState.Uninitialized && MarkerReached != null)
-				MarkerReached(this, new MarkerReachedEventArgs(this));
+				MarkerReached(this, new MarkerReachedEventArgs());
 		}
 
 		public class MarkerReachedEventArgs : EventArgs
 		{
-			public MarkerReachedEventArgs(AudioTrack track)
-			{
-				Track = track;
-			}
-
-			public AudioTrack Track { get; private set; }
 		}
 	}
 }

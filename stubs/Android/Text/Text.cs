@@ -56,6 +56,6 @@ namespace Android.Text.Style
 			ForegroundColor = color;
 		}
 
-		public Color ForegroundColor { get; private set; }
+		internal Color ForegroundColor { get; private set; }
 	}
 }

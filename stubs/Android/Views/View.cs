@@ -39,8 +39,8 @@ namespace Android.Views
 
 		public event EventHandler Click;
 
-		public Context Context { get; private set; }
-		public int Id { get; set; }
+		internal Context Context { get; private set; }
+		internal int Id { get; set; }
 		public ViewStates Visibility { get; set; }
 		public bool Enabled { get; set; }
 		public bool Selected { get; set; }

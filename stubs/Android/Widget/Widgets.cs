@@ -110,7 +110,7 @@ namespace Android.Widget
 					return;
 				isChecked = value;
 				if (CheckedChange != null)
-					CheckedChange(this, new CheckedChangeEventArgs(value));
+					CheckedChange(this, new CheckedChangeEventArgs());
 			}
 		}
 
@@ -127,12 +127,6 @@ namespace Android.Widget
 
 		public class CheckedChangeEventArgs : EventArgs
 		{
-			public CheckedChangeEventArgs(bool isChecked)
-			{
-				IsChecked = isChecked;
-			}
-
-			public bool IsChecked { get; private set; }
 		}
 	}
 
@@ -196,14 +190,14 @@ namespace Android.Widget
 		public int Progress
 		{
 			get { return progress; }
-			set { SetProgress(value, false); }
+			set { SetProgress(value); }
 		}
 
 		internal void Drag(int value)
 		{
-			SetProgress(value, true);
+			SetProgress(value);
 			if (StopTrackingTouch != null)
-				StopTrackingTouch(this, new StopTrackingTouchEventArgs(this));
+				StopTrackingTouch(this, new StopTrackingTouchEventArgs());
 		}
 
 		internal override string Describe()
@@ -211,38 +205,22 @@ namespace Android.Widget
 			return " progress=" + progress + "/" + Max;
 		}
 
-		private void SetProgress(int value, bool fromUser)
+		private void SetProgress(int value)
 		{
 			value = System.Math.Max(0, System.Math.Min(Max, value));
 			if (value == progress)
 				return;
 			progress = value;
 			if (ProgressChanged != null)
-				ProgressChanged(this, new ProgressChangedEventArgs(this, value, fromUser));
+				ProgressChanged(this, new ProgressChangedEventArgs());
 		}
 
 		public class ProgressChangedEventArgs : EventArgs
 		{
-			public ProgressChangedEventArgs(SeekBar seekBar, int progress, bool fromUser)
-			{
-				SeekBar = seekBar;
-				Progress = progress;
-				FromUser = fromUser;
-			}
-
-			public SeekBar SeekBar { get; private set; }
-			public int Progress { get; private set; }
-			public bool FromUser { get; private set; }
 		}
 
 		public class StopTrackingTouchEventArgs : EventArgs
 		{
-			public StopTrackingTouchEventArgs(SeekBar seekBar)
-			{
-				SeekBar = seekBar;
-			}
-
-			public SeekBar SeekBar { get; private set; }
 		}
 	}
 }
