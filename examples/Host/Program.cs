@@ -1,8 +1,8 @@
 // The phone's part: boots the app on the Android stand-in (stubs/Android), then reads one command a line
 // from standard input, runs it and prints the screen. See README.md.
 using System;
+using System.Reflection;
 using Android;
-using com.siemens.hearing.fd.androidapp;
 
 namespace Host
 {
@@ -10,7 +10,7 @@ namespace Host
 	{
 		public static int Main()
 		{
-			Phone.Boot(typeof(FDApp).Assembly);
+			Phone.Boot(Assembly.Load("FD"));
 			Console.Write(Phone.Screen());
 			string line;
 			while ((line = Console.ReadLine()) != null)
