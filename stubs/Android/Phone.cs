@@ -10,7 +10,6 @@ using System.Threading;
 using Android.App;
 using Android.Support.V7.App;
 using Android.Views;
-using Android.Webkit;
 using Android.Widget;
 using ZXing.Mobile;
 

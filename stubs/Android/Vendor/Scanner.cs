@@ -1,8 +1,6 @@
 // Stand-in for the camera barcode scanner (ZXing.Mobile): Scan() opens a scanner screen; the phone's camera
 // is shown a grayscale PGM picture, which the real ZXing.Net package decodes. See README.md.
-using System;
 using System.IO;
-using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using Android.App;
