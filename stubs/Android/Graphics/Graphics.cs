@@ -1,6 +1,7 @@
 // Stand-in for Android's colours, typefaces and drawables (Android.Graphics), for running the app on .NET.
-// Nothing is drawn; fonts are opened, as Android opens them, so a missing font fails. See README.md.
+// Nothing is drawn; fonts are opened, as Android opens them, so a missing font or a file that is not one fails. See README.md.
 using System.Globalization;
+using System.IO;
 using Android.Content.Res;
 
 namespace Android.Graphics
@@ -46,9 +47,17 @@ namespace Android.Graphics
 
 		internal string Path { get; private set; }
 
+		/// <summary>
+		/// Opens a font asset; one that does not begin as a TrueType or OpenType font throws, as on Android.
+		/// </summary>
 		public static Typeface CreateFromAsset(AssetManager mgr, string path)
 		{
-			mgr.Open(path).Dispose();
+			byte[] tag = new byte[4];
+			using (Stream stream = mgr.Open(path))
+				stream.ReadAtLeast(tag, 4, false);
+			string text = System.Text.Encoding.ASCII.GetString(tag);
+			if (!(tag[0] == 0 && tag[1] == 1 && tag[2] == 0 && tag[3] == 0) && text != "true" && text != "OTTO")
+				throw new InvalidDataException("native typeface cannot be made: " + path);
 			return new Typeface(path);
 		}
 	}
