@@ -52,11 +52,11 @@ namespace Android.Graphics
 		/// </summary>
 		public static Typeface CreateFromAsset(AssetManager mgr, string path)
 		{
-			byte[] tag = new byte[4];
+			byte[] start = new byte[4];
 			using (Stream stream = mgr.Open(path))
-				stream.ReadAtLeast(tag, 4, false);
-			string text = System.Text.Encoding.ASCII.GetString(tag);
-			if (!(tag[0] == 0 && tag[1] == 1 && tag[2] == 0 && tag[3] == 0) && text != "true" && text != "OTTO")
+				stream.ReadAtLeast(start, 4, false);
+			string tag = System.Text.Encoding.Latin1.GetString(start);
+			if (tag != "\0\u0001\0\0" && tag != "true" && tag != "OTTO")
 				throw new InvalidDataException("native typeface cannot be made: " + path);
 			return new Typeface(path);
 		}
