@@ -188,6 +188,8 @@ namespace com.siemens.hearing.fd.androidapp
         public void StartDialogDisposeTimer()
         {
             Log.Debug(TAG, "StartDialogDisposeTimer, function called");
+            // A timer that another screen started is stopped first, so only one runs app-wide.
+            FDApp.AppInstance.DialogDisposeTimer?.Dispose();
             FDApp.AppInstance.DialogDisposeTimer = new System.Timers.Timer();
             // The constant's value is used directly as milliseconds, with no conversion from
             // minutes.
@@ -252,6 +254,7 @@ namespace com.siemens.hearing.fd.androidapp
             else
             {
                 NeedsToHomeScreenNavigate = true;
+                StopDialogDisposeTimer();
             }
             
         }

@@ -104,8 +104,8 @@ namespace com.siemens.hearing.fd.androidapp
 			if (this.IsAudioAvailable())
 			{
 				SwitchIZOff();
-				base.OnBackPressed();
 			}
+			base.OnBackPressed();
 		}
 
 		public override bool OnCreateOptionsMenu(IMenu menu)

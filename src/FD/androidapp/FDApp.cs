@@ -65,14 +65,14 @@ namespace com.siemens.hearing.fd.androidapp
 
         public static int ConvertDpToPixel(float dp, Context context)
         {
-            // Uses ScaledDensity, which includes the user's font scale. For example, 10 dp at a
-            // scale of 2.0 gives 20 px, and the result is cut off, not rounded.
-            return (int)(dp * context.Resources.DisplayMetrics.ScaledDensity);
+            // Uses the screen density, not the user's font scale. For example, 10 dp at a density
+            // of 2.0 gives 20 px, and the result is cut off, not rounded.
+            return (int)(dp * context.Resources.DisplayMetrics.Density);
         }
 
         public static int ConvertPixelToDp( float px, Context context)
         {
-            return (int)(px / context.Resources.DisplayMetrics.ScaledDensity);
+            return (int)(px / context.Resources.DisplayMetrics.Density);
         }
     }
 }

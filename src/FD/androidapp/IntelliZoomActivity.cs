@@ -82,16 +82,16 @@ namespace com.siemens.hearing.fd.androidapp
         }
 
         /// <summary>
-        /// Back is only honoured when audio is available; otherwise the press is swallowed and the
-        /// activity stays open, so the zoom-off command is never skipped.
+        /// Back always closes the screen, but only sends the zoom-off command when audio can be
+        /// played.
         /// </summary>
         public override void OnBackPressed()
         {
             if (this.IsAudioAvailable())
             {
                 SwitchIZOff();
-                base.OnBackPressed();
             }
+            base.OnBackPressed();
         }
 
         /// <summary>

@@ -87,16 +87,15 @@ namespace com.siemens.hearing.fd.androidapp
         }
 
         /// <summary>
-        /// Back is swallowed when audio is unavailable, keeping the user here until the reset
-        /// command can be sent.
+        /// Back always closes the screen; the reset command is only sent when audio is available.
         /// </summary>
         public override void OnBackPressed()
         {
             if (this.IsAudioAvailable())
             {
                 SwitchIZOff();
-                base.OnBackPressed();
             }
+            base.OnBackPressed();
         }
 
         public override bool OnSupportNavigateUp()

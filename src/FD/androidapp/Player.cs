@@ -32,6 +32,10 @@ namespace com.siemens.hearing.fd.androidapp
                 at.Play();
                 playCount++;
             }
+            else
+            {
+                at.Release();
+            }
             Console.WriteLine("play : " + playCount + " - release : " + releaseCount);
         }
     }

@@ -99,8 +99,8 @@ namespace com.siemens.hearing.fd.androidapp
 			if (this.IsAudioAvailable())
 			{
 				SwitchIZOff();
-				base.OnBackPressed();
 			}
+			base.OnBackPressed();
 		}
 
 		public override bool OnSupportNavigateUp()

@@ -18,6 +18,7 @@ namespace com.siemens.hearing.fd.androidapp
         private const string TAG = "SplashActivity";
 
         private Intent _nextIntent;
+        private bool _isAppStarting;
 
         protected override void OnCreate(Bundle bundle)
         {
@@ -33,7 +34,12 @@ namespace com.siemens.hearing.fd.androidapp
         {
             base.OnResume();
 
-            StartApp();
+            // Resuming again during the wait starts no second welcome screen.
+            if (!_isAppStarting)
+            {
+                _isAppStarting = true;
+                StartApp();
+            }
         }
 
         /// <summary>

@@ -25,9 +25,8 @@ namespace com.siemens.hearing.arc.core
         {
             get
             {
-                // Seeding runs whenever the cached list is null, which includes each new process
-                // start, so rows are saved again on every start unless the repository skips
-                // duplicates.
+                // The cached list is null at each new process start; the rows are seeded only
+                // when the table holds none yet.
                 if (pairingAdressList == null)
                 {
                     // Seeding must come before the read so the first fetch returns the sixteen
@@ -46,6 +45,10 @@ namespace com.siemens.hearing.arc.core
         /// </summary>
         static void InitializeDBwithPairingAdresses()
         {
+            if (PairingManagerUtilities.GetPairingAdresses().Count > 0)
+            {
+                return;
+            }
             // One object is reused for all sixteen rows, so the save has to write the row out
             // before the next pass overwrites the fields.
             var item = new PairingAdress();

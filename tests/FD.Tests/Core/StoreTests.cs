@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using com.siemens.hearing.arc.core;
 using Xunit;
 
@@ -49,10 +51,19 @@ namespace FD.Tests.Core
             Assert.True(row.IsXORIngCRCEnabled);
         }
 
+        /// <summary>
+        /// The pairing list as a new process start reads it, with no list cached yet.
+        /// </summary>
+        static IList<PairingAdress> ListAtStart()
+        {
+            typeof(PairingManager).GetField("pairingAdressList", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            return PairingManager.PairingAdressList;
+        }
+
         [Fact]
         public void PairingTableHoldsSixteenRowsWithBrandOffsets()
         {
-            var list = PairingManager.PairingAdressList;
+            var list = ListAtStart();
             Assert.Equal(16, list.Count);
             for (int i = 0; i < 16; i++)
             {
@@ -62,6 +73,8 @@ namespace FD.Tests.Core
                 Assert.Equal(i + 48, list[i].MidanexPairingAdress);
                 Assert.Equal(i + 128, list[i].SyleVoPairingAdress);
             }
+            // a new start finds the rows already seeded
+            Assert.Equal(16, ListAtStart().Count);
 
             var item = new PairingAdress { AudioPairingAdress = 40 };
             PairingManagerUtilities.SavePairingAdress(item);
