@@ -85,10 +85,9 @@ namespace com.siemens.hearing.arc.core
             byte[] sound = new byte[2 * controlTone.Length];
             foreach (var value in controlTone)
             {
-                double rawValue = (double)value;
                 // Values outside -1..1 would wrap when cast to short, so the modulated signal must
                 // stay in that range.
-                short shortValue = (short)(rawValue * Constants.MaxSignalValue);
+                short shortValue = (short)(value * Constants.MaxSignalValue);
                 sound[j++] = (byte)(shortValue & 0x00ff);
                 sound[j++] = (byte)((shortValue & 0xff00) >> 8);
             }
@@ -119,14 +118,13 @@ namespace com.siemens.hearing.arc.core
             sniffSuspendTone = ModulateEncodedPulse(encodedPulse,toneGenerationParameters);
 
             // convert to a usable sound format (two bytes per sample, little-endian)
-            int i2 = 0;
+            int j = 0;
             byte[] sound = new byte[2 * sniffSuspendTone.Length];
             foreach (var value in sniffSuspendTone)
             {
-                double rawValue = (double)value;
-                short shortValue = (short)(rawValue * Constants.MaxSignalValue);
-                sound[i2++] = (byte)(shortValue & 0x00ff);
-                sound[i2++] = (byte)((shortValue & 0xff00) >> 8);
+                short shortValue = (short)(value * Constants.MaxSignalValue);
+                sound[j++] = (byte)(shortValue & 0x00ff);
+                sound[j++] = (byte)((shortValue & 0xff00) >> 8);
             }
             return sound;
 		}
@@ -135,22 +133,22 @@ namespace com.siemens.hearing.arc.core
         /// Each encoded column becomes one block of a precalculated row; the waveform length is row
         /// length times column count.
         /// </summary>
-        private static double[] ModulateEncodedPulse(byte[,] encodedPluse, ToneGenerationParameters toneGenerationParameters)
+        private static double[] ModulateEncodedPulse(byte[,] encodedPulse, ToneGenerationParameters toneGenerationParameters)
         {
             // fetch precalculated matrix
             double[,] preCalcFreqArray = toneGenerationParameters.PreCalculateFreqArrays;
-            double[] waveform = new double[preCalcFreqArray.GetLength(1) * encodedPluse.GetLength(1)];
+            double[] waveform = new double[preCalcFreqArray.GetLength(1) * encodedPulse.GetLength(1)];
             double[] alignedArray = new double[preCalcFreqArray.GetLength(1)];
             int iAlignedArray = 0;
 
             // iterate through bits from encoded pulse (columns)
-            for (int pos = 0; pos < encodedPluse.GetLength(1); pos++)
+            for (int pos = 0; pos < encodedPulse.GetLength(1); pos++)
             {
                 int binaryNum = 0;
 
-                int f2 = encodedPluse[1, pos];
-                int f3 = encodedPluse[2, pos];
-                int f4 = encodedPluse[3, pos];
+                int f2 = encodedPulse[1, pos];
+                int f3 = encodedPulse[2, pos];
+                int f4 = encodedPulse[3, pos];
 
                 // the active frequency of the column selects the precalculated row
                 binaryNum = f2 + f3 * 2 + f4 * 3;

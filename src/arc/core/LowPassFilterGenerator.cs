@@ -110,7 +110,7 @@ namespace com.siemens.hearing.arc.core
 
         private static double[] CreateHammingFilter(double sampleRateHZ)
         {
-            double HAMMING_ARGUMENT = (double)(Constants.LowPassFilterHammingFilterLen - 1);
+            double HAMMING_ARGUMENT = Constants.LowPassFilterHammingFilterLen - 1;
             double[] window = new double[Constants.LowPassFilterHammingFilterLen];
             double fc = 2.0 * Math.PI * Constants.LowPassFilterCutOffFreq / sampleRateHZ;
 

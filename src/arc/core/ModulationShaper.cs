@@ -47,7 +47,7 @@ namespace com.siemens.hearing.arc.core
                 {
                     for (int freq = 0; freq < FrequencyArrayLength; freq++)
                     {
-                        byte pulseValue = (byte)encodedPulse.GetValue(freq, pos);
+                        byte pulseValue = encodedPulse[freq, pos];
                         if (pulseValue == 1)
                         {
                             // commandLength must cover (encodedPulseFrequencyLength - 1) *

@@ -15,7 +15,7 @@ namespace com.siemens.hearing.arc.core
 
             for (int i = 0; i < timeArray.Length; i++)
             {
-                timeArray[i] = (double)i / (double)toneGenerationParameters.SampleRate;
+                timeArray[i] = (double)i / toneGenerationParameters.SampleRate;
             }
 
             for (int freq = 0; freq < freqLength; freq++)
@@ -23,7 +23,7 @@ namespace com.siemens.hearing.arc.core
                 double currentFrequency = 2d * Math.PI * toneGenerationParameters.FrequencyScheme[freq];
                 for (int t = 0; t < timeArray.Length; t++)
                 {
-                    modulatedSignal[t] += Math.Sin(currentFrequency * timeArray[t]) * (double)shapedSignal.GetValue(freq, t);
+                    modulatedSignal[t] += Math.Sin(currentFrequency * timeArray[t]) * shapedSignal[freq, t];
                 }
             }
 

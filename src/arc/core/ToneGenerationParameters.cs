@@ -21,8 +21,8 @@ namespace com.siemens.hearing.arc.core
             // Samples per pulse. For example, if BitLength / PulseLengthRatio were 0.002 s, then
             // 0.002 * 44100 = 88.2, which rounds to 88. With Overlap 1.25, NumberOfPulseOv is then
             // 110.
-            NumberOfPulse = (int)Math.Round( ( BitLength / Constants.PulseLengthRatio ) * (double)SampleRate);
-            NumberOfPulseOv = (int)Math.Round((double)NumberOfPulse * Overlap);
+            NumberOfPulse = (int)Math.Round( ( BitLength / Constants.PulseLengthRatio ) * SampleRate);
+            NumberOfPulseOv = (int)Math.Round(NumberOfPulse * Overlap);
             // A command spans ControlToneBitcount*4 pulses. All but the last take NumberOfPulse
             // samples, and the last takes the longer NumberOfPulseOv.
             NumberOfCommandControlTone = ((Constants.ControlToneBitcount * 4) - 1) * NumberOfPulse + NumberOfPulseOv;
@@ -84,8 +84,8 @@ namespace com.siemens.hearing.arc.core
             // The pulse counts must come first, because every shape and the waveform table are
             // sized from them. If this is skipped after a setter, the arrays keep the old sizes
             // and frequencies.
-            NumberOfPulse = (int)Math.Round((BitLength / Constants.PulseLengthRatio) * (double)SampleRate);
-            NumberOfPulseOv = (int)Math.Round((double)NumberOfPulse * Overlap);
+            NumberOfPulse = (int)Math.Round((BitLength / Constants.PulseLengthRatio) * SampleRate);
+            NumberOfPulseOv = (int)Math.Round(NumberOfPulse * Overlap);
             NumberOfCommandControlTone = ((Constants.ControlToneBitcount * 4) - 1) * NumberOfPulse + NumberOfPulseOv;
             NumberOfCommandSniffSuspend = ((Constants.SniffsusspendToneBitcount * 4) - 1) * NumberOfPulse + NumberOfPulseOv;
 

@@ -37,14 +37,14 @@ namespace com.siemens.hearing.arc.core
         public static byte[] ConstructDataAForControlTone(byte data, byte crc, int bitOffset)
         {
             return (new byte[]{
-						(byte) Utilities.GetBitByIndex(data, bitOffset),
-						(byte) Utilities.GetBitByIndex(crc, bitOffset++),
-						(byte) Utilities.GetBitByIndex(data, bitOffset),
-						(byte) Utilities.GetBitByIndex(crc, bitOffset++),
-						(byte) Utilities.GetBitByIndex(data, bitOffset),
-						(byte) Utilities.GetBitByIndex(crc, bitOffset++),
-						(byte) Utilities.GetBitByIndex(data, bitOffset),
-						(byte) Utilities.GetBitByIndex(crc, bitOffset)
+						Utilities.GetBitByIndex(data, bitOffset),
+						Utilities.GetBitByIndex(crc, bitOffset++),
+						Utilities.GetBitByIndex(data, bitOffset),
+						Utilities.GetBitByIndex(crc, bitOffset++),
+						Utilities.GetBitByIndex(data, bitOffset),
+						Utilities.GetBitByIndex(crc, bitOffset++),
+						Utilities.GetBitByIndex(data, bitOffset),
+						Utilities.GetBitByIndex(crc, bitOffset)
 				});
         }
 
@@ -55,25 +55,25 @@ namespace com.siemens.hearing.arc.core
         public static byte[] ConstructDataBForControlTone(byte data, byte crc, int bitOffset)
         {
             return (new byte[]{
-						(byte) Utilities.GetBitByIndex(crc, bitOffset),
-						(byte) Utilities.GetBitByIndex(data, bitOffset++),
-						(byte) Utilities.GetBitByIndex(crc, bitOffset),
-						(byte) Utilities.GetBitByIndex(data, bitOffset++),
-						(byte) Utilities.GetBitByIndex(crc, bitOffset),
-						(byte) Utilities.GetBitByIndex(data, bitOffset++),
-						(byte) Utilities.GetBitByIndex(crc, bitOffset),
-						(byte) Utilities.GetBitByIndex(data, bitOffset)});
+						Utilities.GetBitByIndex(crc, bitOffset),
+						Utilities.GetBitByIndex(data, bitOffset++),
+						Utilities.GetBitByIndex(crc, bitOffset),
+						Utilities.GetBitByIndex(data, bitOffset++),
+						Utilities.GetBitByIndex(crc, bitOffset),
+						Utilities.GetBitByIndex(data, bitOffset++),
+						Utilities.GetBitByIndex(crc, bitOffset),
+						Utilities.GetBitByIndex(data, bitOffset)});
         }
 
         // CRC-8 with polynomial 0x07, processed most significant bit first
         public static byte CalculateCRC8(byte data)
         {
-            byte crc = (byte)0;
+            byte crc = 0;
 
             for (int i = 8; i > 0; i--)
             {
                 // Compares the crc's top bit with data bits taken from bit 7 down to bit 0.
-                if (((int)((crc & 0x80) >> 7) ^ (int)((data & (0x01 << (i - 1))) >> (i - 1))) != 0)
+                if ((((crc & 0x80) >> 7) ^ ((data & (0x01 << (i - 1))) >> (i - 1))) != 0)
                     crc = (byte)((crc << 1) ^ 0x07);
                 else
                     crc = (byte)((crc << 1));
