@@ -17,7 +17,7 @@ namespace com.siemens.hearing.arc.core
         {
             // Passes straight through; what happens for an unknown id is decided by the
             // repository.
-            return ParingAdressRepository.GetPairingAdress(id);
+            return PairingAdressRepository.GetPairingAdress(id);
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace com.siemens.hearing.arc.core
         {
             // Wraps the result in a new list, so the cached list in PairingManager is a separate
             // copy from the repository's sequence.
-            return new List<PairingAdress>(ParingAdressRepository.GetPairingAdresses());
+            return new List<PairingAdress>(PairingAdressRepository.GetPairingAdresses());
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace com.siemens.hearing.arc.core
         {
             // Used by the seeding loop once for each of the sixteen rows; the returned int is
             // passed on from the repository unchanged.
-            return ParingAdressRepository.SavePairingAdress(item);
+            return PairingAdressRepository.SavePairingAdress(item);
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace com.siemens.hearing.arc.core
         {
             // Removes one row by key; the PairingManager cache is not cleared, so the deleted row
             // stays in the cached list until the process restarts.
-            return ParingAdressRepository.DeletePairingAdress(id);
+            return PairingAdressRepository.DeletePairingAdress(id);
         }
     }
 }

@@ -5,7 +5,7 @@ namespace com.siemens.hearing.arc.core
     /// <summary>
     /// Keeps the pairing address rows in the app's SQLite database file.
     /// </summary>
-    public static class ParingAdressRepository
+    public static class PairingAdressRepository
     {
         /// <summary>
         /// Gets the pairing adress with the given id, or null when there is none.
