@@ -191,9 +191,7 @@ namespace com.siemens.hearing.fd.androidapp
             // A timer that another screen started is stopped first, so only one runs app-wide.
             FDApp.AppInstance.DialogDisposeTimer?.Dispose();
             FDApp.AppInstance.DialogDisposeTimer = new System.Timers.Timer();
-            // The constant's value is used directly as milliseconds, with no conversion from
-            // minutes.
-            FDApp.AppInstance.DialogDisposeTimer.Interval = (double)Constants.AlertDialogLifeTimeInMinutes;
+            FDApp.AppInstance.DialogDisposeTimer.Interval = Constants.AlertDialogLifeTimeInMilliseconds;
 
             FDApp.AppInstance.DialogDisposeTimer.Start();
             FDApp.AppInstance.DialogDisposeTimer.Elapsed += AppTimer_DialogDispose;

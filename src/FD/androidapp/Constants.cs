@@ -10,11 +10,7 @@ namespace com.siemens.hearing.fd.androidapp
 		public static readonly int MIN_IZOOM_STEP = 0;
 		public static readonly int DEFAULT_IZOOM_STEP = 5;
 		public static readonly long PairingTimeoutValueInMinutes=44;
-		/// <summary>
-		/// 60 * 1000 is 60000, which reads as one minute in milliseconds despite the name ending in
-		/// Minutes.
-		/// </summary>
-		public static readonly long AlertDialogLifeTimeInMinutes=60 *1000;
+		public static readonly long AlertDialogLifeTimeInMilliseconds=60 *1000;
 		public static readonly int SplashScreenWaitTimeInMilliSecond = 3200;
 	}
 }
