@@ -61,7 +61,7 @@ namespace com.siemens.hearing.fd.androidapp
         private void PrepareApp()
         {
             var stopWatch = new Stopwatch();
-            var minimumTime = 3200;
+            var minimumTime = Constants.SplashScreenWaitTimeInMilliSecond;
 
             stopWatch.Start();
 
