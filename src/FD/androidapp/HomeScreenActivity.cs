@@ -134,10 +134,10 @@ namespace com.siemens.hearing.fd.androidapp
 		override public bool OnCreateOptionsMenu(IMenu menu){
 			IMenuItem infoMenuItem = menu.Add(new Java.Lang.String("Info"));
 			IMenuItem settingsMenuItem = menu.Add(new Java.Lang.String("Settings"));
-			// Value 2 is the show-as-action "always" flag, keeping both icons in the action bar
-			// rather than the overflow menu.
-			MenuItemCompat.SetShowAsAction(infoMenuItem, 2);
-			MenuItemCompat.SetShowAsAction(settingsMenuItem, 2);
+			// Show-as-action "always" keeps both icons in the action bar rather than the overflow
+			// menu.
+			MenuItemCompat.SetShowAsAction(infoMenuItem, MenuItemCompat.ShowAsActionAlways);
+			MenuItemCompat.SetShowAsAction(settingsMenuItem, MenuItemCompat.ShowAsActionAlways);
 			infoMenuItem.SetIcon(Resource.Drawable.ic_info_white);
 			settingsMenuItem.SetIcon(Resource.Drawable.ic_settings_a_clicked);
 			return true;
@@ -168,9 +168,9 @@ namespace com.siemens.hearing.fd.androidapp
 			{
 				layoutCar.Enabled = false;
 				layoutCar.SetBackgroundColor(this.Resources.GetColor(Resource.Color.fd_lightgray));
-				ImageView inCarView = (ImageView)layoutCar.FindViewById<ImageView>(Resource.Id.ImageViewHomeScreenMain);
-				TextView tvmainincar = (TextView)layoutCar.FindViewById<TextView>(Resource.Id.TextViewHomeScreenMain);
-				TextView tvsubincar = (TextView)layoutCar.FindViewById<TextView>(Resource.Id.TextViewHomeScreenSub);
+				ImageView inCarView = layoutCar.FindViewById<ImageView>(Resource.Id.ImageViewHomeScreenMain);
+				TextView tvmainincar = layoutCar.FindViewById<TextView>(Resource.Id.TextViewHomeScreenMain);
+				TextView tvsubincar = layoutCar.FindViewById<TextView>(Resource.Id.TextViewHomeScreenSub);
 				// Alpha 127 of 255 draws the icon at about half opacity.
 				inCarView.SetAlpha(127);
 				tvmainincar.SetTextColor(this.Resources.GetColor(Resource.Color.fd_gray));
@@ -178,12 +178,12 @@ namespace com.siemens.hearing.fd.androidapp
 
 				layoutAmbiguous.Enabled = false;
 				layoutAmbiguous.SetBackgroundColor(this.Resources.GetColor(Resource.Color.fd_lightgray));
-				ImageView ambignousView = (ImageView)layoutAmbiguous.FindViewById<ImageView>(Resource.Id.ImageViewHomeScreenMain);
-				TextView tvmainambigious = (TextView)layoutAmbiguous.FindViewById<TextView>(Resource.Id.TextViewHomeScreenMain);
-				TextView tvsubambigiuos = (TextView)layoutAmbiguous.FindViewById<TextView>(Resource.Id.TextViewHomeScreenSub);
-				ambignousView.SetAlpha(127);
-				tvmainambigious.SetTextColor(this.Resources.GetColor(Resource.Color.fd_gray));
-				tvsubambigiuos.SetTextColor(this.Resources.GetColor(Resource.Color.fd_gray));
+				ImageView ambiguousView = layoutAmbiguous.FindViewById<ImageView>(Resource.Id.ImageViewHomeScreenMain);
+				TextView tvmainambiguous = layoutAmbiguous.FindViewById<TextView>(Resource.Id.TextViewHomeScreenMain);
+				TextView tvsubambiguous = layoutAmbiguous.FindViewById<TextView>(Resource.Id.TextViewHomeScreenSub);
+				ambiguousView.SetAlpha(127);
+				tvmainambiguous.SetTextColor(this.Resources.GetColor(Resource.Color.fd_gray));
+				tvsubambiguous.SetTextColor(this.Resources.GetColor(Resource.Color.fd_gray));
 			}
 		}
 	}
