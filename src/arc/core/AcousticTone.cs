@@ -47,7 +47,7 @@ namespace com.siemens.hearing.arc.core
 			{
 				// Ties the checksum to the address, so a tone built for one address fails the
 				// check under another.
-				crc = (byte) ((byte)(address ^ 0xAA) ^ crc);
+				crc = (byte) ((address ^ 0xAA) ^ crc);
 			} 
 
 			// construct data arrays A and B by distributing command byte and crc into bit arrays
